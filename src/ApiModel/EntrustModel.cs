@@ -1,0 +1,9 @@
+namespace ApiModel
+{
+    /// <summary>
+    /// 推荐楼盘
+    /// </summary>
+    public class EntrustModel
+    {
+    }
+}
