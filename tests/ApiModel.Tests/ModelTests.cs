@@ -98,8 +98,9 @@ namespace ApiModel.Tests
         [Fact]
         public void SearchConditionsSendEmptyListsAndReadAreasBackWhole()
         {
-            AssertEmptyArray(Json(new areaResult())["qylist"]);
-            AssertEmptyArray(Json(new areaResult())["dtlist"]);
+            var result = Json(new areaResult());
+            AssertEmptyArray(result["qylist"]);
+            AssertEmptyArray(result["dtlist"]);
             AssertEmptyArray(Json(new Group())["grouplist"]);
             AssertEmptyArray(Json(new ChildList())["childlist"]);
             AssertEmptyArray(Json(new areaCondition())["distList"]);
